@@ -17,8 +17,8 @@ namespace OneClickInstall
         public ucOptionsPage()
         {
            // This must run first because it creates the checkbox fields. The designer's initial
-           // ticks are also set here, before the handlers below exist, so InstallationHelper gets
-           // a box's value only after that box changes.
+           // ticks are also set here, before the handlers below exist, so InstallationHelper's own
+           // starting values match them.
            InitializeComponent();
 
             //Define Events Checked/Uncheckec Options User
