@@ -5,7 +5,6 @@
  */
 using System;
 using System.Windows.Forms;
-using OneClickInstall;
 using OneClickInstall.Helpers;
 using OneClickInstall.Views;
 
